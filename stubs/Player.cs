@@ -1,0 +1,39 @@
+// Stand-in for the Unity player
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.UI;
+
+public static class Player
+{
+    static void Call(object script, string method)
+    {
+        script.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(script, null);
+    }
+
+    public static void Main()
+    {
+        SetNum setNum = new() { txtNum = new(), btnA = new(), btnS = new(), iUpperBound = 4 };
+        SpriteChange spriteChange = new() { imgSec = new(), spSec = Enumerable.Range(0, 60).Select(i => new Sprite { name = i + "s" }).ToArray() };
+        Call(setNum, "Start");
+        Call(spriteChange, "Start");
+        Stopwatch stopwatch = Stopwatch.StartNew();
+        for (string line = ""; line != null; line = Console.ReadLine())
+        {
+            if (line == "+")
+            {
+                setNum.Inc();
+            }
+            else if (line == "-")
+            {
+                setNum.Dec();
+            }
+            Time.time = (float)stopwatch.Elapsed.TotalSeconds;
+            Call(setNum, "Update");
+            Call(spriteChange, "Update");
+            Console.WriteLine($"{(setNum.btnS.gameObject.activeSelf ? "-" : " ")} {setNum.txtNum.text} {(setNum.btnA.gameObject.activeSelf ? "+" : " ")} {spriteChange.imgSec.sprite.name}");
+        }
+    }
+}
