@@ -18,7 +18,7 @@ public class SpriteChange : MonoBehaviour
 
     void Update()
     {
-        iSec = (int)(Time.time - fStartTime);
+        iSec = (int)(Time.time - fStartTime) % spSec.Length;
         imgSec.sprite = spSec[iSec];
     }   
 }
