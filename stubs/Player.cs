@@ -1,6 +1,5 @@
 // Stand-in for the Unity player
 using System;
-using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
@@ -14,11 +13,11 @@ public static class Player
 
     public static void Main()
     {
-        SetNum setNum = new() { txtNum = new(), btnA = new(), btnS = new(), iUpperBound = 4 };
+        SetNum setNum = new() { txtNum = new(), btnA = new(), btnS = new(), iUpperBound = 2 };
         SpriteChange spriteChange = new() { imgSec = new(), spSec = Enumerable.Range(0, 60).Select(i => new Sprite { name = i + "s" }).ToArray() };
         Call(setNum, "Start");
         Call(spriteChange, "Start");
-        Stopwatch stopwatch = Stopwatch.StartNew();
+        DateTime start = DateTime.Now;
         for (string line = ""; line != null; line = Console.ReadLine())
         {
             if (line == "+")
@@ -29,7 +28,7 @@ public static class Player
             {
                 setNum.Dec();
             }
-            Time.time = (float)stopwatch.Elapsed.TotalSeconds;
+            Time.time = (float)(DateTime.Now - start).TotalSeconds;
             Call(setNum, "Update");
             Call(spriteChange, "Update");
             Console.WriteLine($"{(setNum.btnS.gameObject.activeSelf ? "-" : " ")} {setNum.txtNum.text} {(setNum.btnA.gameObject.activeSelf ? "+" : " ")} {spriteChange.imgSec.sprite.name}");
